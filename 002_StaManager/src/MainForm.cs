@@ -548,6 +548,8 @@ namespace StaManager
 			Stc = Slist[I];
 			Stc.LastCall = DateAndTime.Now;
 			Stc.IsChecking = true;
+			// Stored back at once, so that the next round finds it still checking if it hangs.
+			Slist[I] = Stc;
 
 			if (Stc.OldStation == true)
 				Data = System.Text.Encoding.ASCII.GetBytes(Syn);
@@ -585,7 +587,7 @@ namespace StaManager
 
 					NS = Tcl.GetStream();
 					// Reads every available byte except the last two.
-					Aff = new Byte[checked(Tcl.Available - 2 + 1)];
+					Aff = new Byte[checked(Tcl.Available - 2)];
 
 					NS.Read(Aff, 0, checked(Tcl.Available - 2));
 					string Ret = System.Text.Encoding.ASCII.GetString(Aff);
