@@ -1,0 +1,34 @@
+using System.Drawing;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace StaManager.Tests
+{
+	public class StartTests : MainFormTest
+	{
+		[Fact]
+		public void StartShowsTheStationsOfListStaInTheListAndOnTheMap()
+		{
+			Write("ListSta.txt", "North,4830.5,0221.0,127.0.0.1,1,u,p,False\r\nSouth,-4830.5,-0221.0,127.0.0.1,2,u,p,True\r\n");
+			Start();
+
+			Assert.Equal(new[] { "North", "N/A", "N/A", "N/A" }, Row(0));
+			Assert.Equal(new[] { "South", "N/A", "N/A", "N/A" }, Row(1));
+			Assert.Equal(2, Points.Count);
+			Assert.Equal(48.5083, Points[0].Y, 4);
+			Assert.Equal(2.35, Points[0].X, 4);
+			Assert.Equal(-48.5083, Points[1].Y, 4);
+			Assert.Equal(-2.35, Points[1].X, 4);
+			// Never polled: yellow.
+			Assert.All(Points, P => Assert.Equal(Color.Yellow.ToArgb(), P.Colour.ToArgb()));
+		}
+
+		[Fact]
+		public void VectorClassLoadsAsTheCoclassOfVector()
+		{
+			CoClassAttribute CoClass = (CoClassAttribute)typeof(MapWinGIS.Vector).GetCustomAttributes(typeof(CoClassAttribute), false)[0];
+			Assert.Equal(typeof(MapWinGIS.VectorClass), CoClass.CoClass);
+			Assert.True(typeof(MapWinGIS.IVector).IsAssignableFrom(CoClass.CoClass));
+		}
+	}
+}
