@@ -54,31 +54,31 @@ namespace StaManager
 			//
 			//TextBoxName to TextBoxPassword
 			//
-			this.TextBoxName.Location = new System.Drawing.Point(150, 12);
+			this.TextBoxName.Location = new System.Drawing.Point(160, 12);
 			this.TextBoxName.Size = new System.Drawing.Size(150, 20);
-			this.TextBoxLat.Location = new System.Drawing.Point(150, 38);
+			this.TextBoxLat.Location = new System.Drawing.Point(160, 38);
 			this.TextBoxLat.Size = new System.Drawing.Size(150, 20);
-			this.TextBoxLon.Location = new System.Drawing.Point(150, 64);
+			this.TextBoxLon.Location = new System.Drawing.Point(160, 64);
 			this.TextBoxLon.Size = new System.Drawing.Size(150, 20);
-			this.TextBoxIP.Location = new System.Drawing.Point(150, 90);
+			this.TextBoxIP.Location = new System.Drawing.Point(160, 90);
 			this.TextBoxIP.Size = new System.Drawing.Size(150, 20);
-			this.TextBoxPort.Location = new System.Drawing.Point(150, 116);
+			this.TextBoxPort.Location = new System.Drawing.Point(160, 116);
 			this.TextBoxPort.Size = new System.Drawing.Size(150, 20);
-			this.TextBoxUser.Location = new System.Drawing.Point(150, 142);
+			this.TextBoxUser.Location = new System.Drawing.Point(160, 142);
 			this.TextBoxUser.Size = new System.Drawing.Size(150, 20);
-			this.TextBoxPassword.Location = new System.Drawing.Point(150, 168);
+			this.TextBoxPassword.Location = new System.Drawing.Point(160, 168);
 			this.TextBoxPassword.Size = new System.Drawing.Size(150, 20);
 			this.TextBoxPassword.UseSystemPasswordChar = true;
 			//
 			//CheckBoxOld
 			//
-			this.CheckBoxOld.Location = new System.Drawing.Point(150, 194);
+			this.CheckBoxOld.Location = new System.Drawing.Point(160, 194);
 			this.CheckBoxOld.AutoSize = true;
 			this.CheckBoxOld.Text = "Old station";
 			//
 			//ButtonOK
 			//
-			this.ButtonOK.Location = new System.Drawing.Point(144, 224);
+			this.ButtonOK.Location = new System.Drawing.Point(154, 224);
 			this.ButtonOK.Size = new System.Drawing.Size(75, 23);
 			this.ButtonOK.Text = "OK";
 			this.ButtonOK.Click += new System.EventHandler(this.ButtonOKClick);
@@ -86,7 +86,7 @@ namespace StaManager
 			//ButtonCancel
 			//
 			this.ButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.ButtonCancel.Location = new System.Drawing.Point(225, 224);
+			this.ButtonCancel.Location = new System.Drawing.Point(235, 224);
 			this.ButtonCancel.Size = new System.Drawing.Size(75, 23);
 			this.ButtonCancel.Text = "Cancel";
 			//
@@ -94,7 +94,7 @@ namespace StaManager
 			//
 			this.AcceptButton = this.ButtonOK;
 			this.CancelButton = this.ButtonCancel;
-			this.ClientSize = new System.Drawing.Size(312, 259);
+			this.ClientSize = new System.Drawing.Size(322, 259);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Label1, this.Label2, this.Label3, this.Label4, this.Label5, this.Label6, this.Label7, this.TextBoxName, this.TextBoxLat, this.TextBoxLon, this.TextBoxIP, this.TextBoxPort, this.TextBoxUser, this.TextBoxPassword, this.CheckBoxOld, this.ButtonOK, this.ButtonCancel });
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Name = "AddStation";

@@ -14,7 +14,7 @@ namespace StaManager
 			//
 			//TextBoxStatus
 			//
-			this.TextBoxStatus.Location = new System.Drawing.Point(312, 12);
+			this.TextBoxStatus.Location = new System.Drawing.Point(322, 12);
 			this.TextBoxStatus.Multiline = true;
 			this.TextBoxStatus.ReadOnly = true;
 			this.TextBoxStatus.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -22,7 +22,7 @@ namespace StaManager
 			//
 			//EditSta
 			//
-			this.ClientSize = new System.Drawing.Size(624, 259);
+			this.ClientSize = new System.Drawing.Size(634, 259);
 			this.Controls.Add(this.TextBoxStatus);
 			this.Name = "EditSta";
 			this.Text = "Edit Station";

@@ -17,6 +17,7 @@ namespace StaManager
 			this.TextBoxLog.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.TextBoxLog.Multiline = true;
 			this.TextBoxLog.ReadOnly = true;
+			this.TextBoxLog.TabStop = false;
 			this.TextBoxLog.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.TextBoxLog.WordWrap = false;
 			//

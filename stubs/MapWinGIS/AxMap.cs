@@ -27,7 +27,12 @@ namespace AxMapWinGIS
 
 		public AxHost.State OcxState { get; set; }
 		public tkMapProjection Projection { get; set; }
-		public tkKnownExtents KnownExtents { get; set; }
+		// Setting the extents is the last step of choosing a background: the map repaints.
+		private tkKnownExtents Extents;
+		public tkKnownExtents KnownExtents {
+			get { return Extents; }
+			set { Extents = value; Invalidate(); }
+		}
 		public string VersionNumber { get { return typeof(AxMap).Assembly.GetName().Version.ToString(); } }
 		public Tiles Tiles { get; } = new Tiles();
 

@@ -60,7 +60,7 @@ namespace StaManager.IPmail
 					Client.Send(Sender, Recipient, "StaManager alert", Body);
 				}
 			} catch (Exception ex) {
-				Result = ex.GetBaseException().Message;
+				Result = ex.GetBaseException().Message.Trim();
 			}
 			File.AppendAllText(Application.StartupPath + @"\StaManager.log", DateTime.Now + " " + Recipient + " " + Result + "\r\n");
 			return Result == "sent";
