@@ -631,6 +631,9 @@ namespace StaManager
 			FileStream FS;
 			string FileName = Application.StartupPath + @"\mail.ini";
 
+			if (!System.IO.File.Exists(FileName))
+				return;
+
 			FS = new FileStream(FileName, FileMode.Open, FileAccess.Read);
 			StreamReader Fr = new StreamReader(FS);
 			string Stt = Fr.ReadToEnd();

@@ -1,5 +1,7 @@
 using System.Drawing;
+using System.IO;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using Xunit;
 
 namespace StaManager.Tests
@@ -21,6 +23,17 @@ namespace StaManager.Tests
 			Assert.Equal(-2.35, Points[1].X, 4);
 			// Never polled: yellow.
 			Assert.All(Points, P => Assert.Equal(Color.Yellow.ToArgb(), P.Colour.ToArgb()));
+		}
+
+		[Fact]
+		public void StartWithoutMailIniStillShowsTheStations()
+		{
+			File.Delete(Path.Combine(Application.StartupPath, "mail.ini"));
+			Write("ListSta.txt", "North,4830.5,0221.0,127.0.0.1,1,u,p,False\r\n");
+			Start();
+
+			Assert.True(Form.Visible);
+			Assert.Equal("North", Row(0)[0]);
 		}
 
 		[Fact]
