@@ -589,7 +589,7 @@ namespace StaManager
 					// Reads every available byte except the last two.
 					Aff = new Byte[checked(Tcl.Available - 2)];
 
-					NS.Read(Aff, 0, checked(Tcl.Available - 2));
+					NS.Read(Aff, 0, Aff.Length);
 					string Ret = System.Text.Encoding.ASCII.GetString(Aff);
 
 					if (Ret.Contains("$UTLS,ID")) {
