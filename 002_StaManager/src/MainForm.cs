@@ -160,21 +160,24 @@ namespace StaManager
 
 			ListOfSta FBStc = new ListOfSta();
 
-			while (!SR.EndOfStream) {
+			try {
+				while (!SR.EndOfStream) {
 
-				string Ligne = SR.ReadLine();
-				string[] Tp = Ligne.Split(',');
-				FBStc.Nom = Tp[0];
-				FBStc.Lat = Tp[1];
-				FBStc.Lon = Tp[2];
-				FBStc.IpAdr = Tp[3];
-				FBStc.Port = Tp[4];
-				FBStc.Usr = Tp[5];
-				FBStc.Pwd = Tp[6];
-				FBStc.OldStation = Conversions.ToBoolean(Tp[7]);
-				Slist.Add(FBStc);
+					string Ligne = SR.ReadLine();
+					string[] Tp = Ligne.Split(',');
+					FBStc.Nom = Tp[0];
+					FBStc.Lat = Tp[1];
+					FBStc.Lon = Tp[2];
+					FBStc.IpAdr = Tp[3];
+					FBStc.Port = Tp[4];
+					FBStc.Usr = Tp[5];
+					FBStc.Pwd = Tp[6];
+					FBStc.OldStation = Conversions.ToBoolean(Tp[7]);
+					Slist.Add(FBStc);
+				}
+			} finally {
+				SR.Close();
 			}
-			SR.Close();
 			return true;
 		}
 		private bool AddSta()
@@ -359,8 +362,10 @@ namespace StaManager
 			fEdStc.Station = EdSta;
 			fEdStc.ShowDialog();
 
-			if (fEdStc.ClosOnCancel == true)
+			if (fEdStc.ClosOnCancel == true) {
+				fEdStc.Dispose();
 				return;
+			}
 
 			string[] ST = fEdStc.ModifiedStation;
 
@@ -445,8 +450,10 @@ namespace StaManager
 
 			fcf.ShowDialog();
 
-			if (fcf.ClosOnCancel == true)
+			if (fcf.ClosOnCancel == true) {
+				fcf.Dispose();
 				return;
+			}
 			ReadCfg();
 			fcf.Dispose();
 		}
