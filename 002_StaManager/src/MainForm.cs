@@ -17,6 +17,7 @@ namespace StaManager
 	public partial class MainForm : Form
 	{
 
+		// Shared with the check threads: read and written under lock (Slist).
 		private List<ListOfSta> Slist = new List<ListOfSta>();
 
 		private int StaLayer;
@@ -134,12 +135,14 @@ namespace StaManager
 
 			StreamWriter SW = new StreamWriter(FileName);
 
-			foreach (ListOfSta FStc in Slist) {
-				string Ligne = FStc.Nom + "," + FStc.Lat + "," + FStc.Lon + "," + FStc.IpAdr + "," + FStc.Port + "," + FStc.Usr + "," + FStc.Pwd + "," + FStc.OldStation.ToString() + "\r\n";
-				try {
-					SW.Write(Ligne);
-				} catch {
-					return false;
+			lock (Slist) {
+				foreach (ListOfSta FStc in Slist) {
+					string Ligne = FStc.Nom + "," + FStc.Lat + "," + FStc.Lon + "," + FStc.IpAdr + "," + FStc.Port + "," + FStc.Usr + "," + FStc.Pwd + "," + FStc.OldStation.ToString() + "\r\n";
+					try {
+						SW.Write(Ligne);
+					} catch {
+						return false;
+					}
 				}
 			}
 			SW.Close();
@@ -200,7 +203,8 @@ namespace StaManager
 			FAdStc.Usr = ST[5];
 			FAdStc.Pwd = ST[6];
 			FAdStc.OldStation = Conversions.ToBoolean(ST[7]);
-			Slist.Add(FAdStc);
+			lock (Slist)
+				Slist.Add(FAdStc);
 			SaveBases();
 			RefreshListView1();
 			PlotStation();
@@ -217,48 +221,50 @@ namespace StaManager
 
 			ListView1.Items.Clear();
 
-			for (int i = 0; i <= Slist.Count - 1; i++) {
-				ListOfSta FStc = Slist[i];
-				if (FStc.OnError == true) {
-					Errcol = Color.Red;
-				} else {
-					Errcol = Color.Black;
-				}
-
-				// A LastCall outside the current year means the station has not been polled, so
-				// its status, time and clients show N/A.
-				if (FStc.LastCall.Year != DateAndTime.Now.Year) {
-					Time = "N/A";
-					Sta = "N/A";
-					Co = "N/A";
-				} else {
-					Time = FStc.LastCall.ToShortTimeString();
-					Co = FStc.connectedCli.ToString();
+			lock (Slist) {
+				for (int i = 0; i <= Slist.Count - 1; i++) {
+					ListOfSta FStc = Slist[i];
 					if (FStc.OnError == true) {
-						Sta = "Error";
+						Errcol = Color.Red;
 					} else {
-						Sta = "Ok";
+						Errcol = Color.Black;
 					}
-				}
-				// A client count of -1 means unknown.
-				if (FStc.connectedCli == -1) {
-					Co = "N/A";
-				}
-				string[] Lstit = new string[] {
-					FStc.Nom,
-					Sta,
-					Time,
-					Co
-				};
-				ListViewItem lstii = new ListViewItem(Lstit, 1, Errcol, Color.White, this.Font);
 
-				ListView1.Items.Add(lstii);
+					// A LastCall outside the current year means the station has not been polled, so
+					// its status, time and clients show N/A.
+					if (FStc.LastCall.Year != DateAndTime.Now.Year) {
+						Time = "N/A";
+						Sta = "N/A";
+						Co = "N/A";
+					} else {
+						Time = FStc.LastCall.ToShortTimeString();
+						Co = FStc.connectedCli.ToString();
+						if (FStc.OnError == true) {
+							Sta = "Error";
+						} else {
+							Sta = "Ok";
+						}
+					}
+					// A client count of -1 means unknown.
+					if (FStc.connectedCli == -1) {
+						Co = "N/A";
+					}
+					string[] Lstit = new string[] {
+						FStc.Nom,
+						Sta,
+						Time,
+						Co
+					};
+					ListViewItem lstii = new ListViewItem(Lstit, 1, Errcol, Color.White, this.Font);
 
-				// The alert is mailed once per error. MailSend is cleared again when a poll
-				// succeeds, and the copy is written back so the flag persists.
-				if ((UseMail == true) & (FStc.OnError == true) & (FStc.MailSend == false)) {
-					FStc.MailSend = MailSender.SendMail("Station : " + FStc.Nom + "\r\n" + FStc.ErrorDescrition + "\r\nSince : " + Conversions.ToString(FStc.LastError));
-					Slist[i] = FStc;
+					ListView1.Items.Add(lstii);
+
+					// The alert is mailed once per error. MailSend is cleared again when a poll
+					// succeeds, and the copy is written back so the flag persists.
+					if ((UseMail == true) & (FStc.OnError == true) & (FStc.MailSend == false)) {
+						FStc.MailSend = MailSender.SendMail("Station : " + FStc.Nom + "\r\n" + FStc.ErrorDescrition + "\r\nSince : " + Conversions.ToString(FStc.LastError));
+						Slist[i] = FStc;
+					}
 				}
 			}
 			return false;
@@ -279,22 +285,24 @@ namespace StaManager
 			AxMap1.ClearDrawing(StaLayer);
 			StaLayer = AxMap1.NewDrawing(MapWinGIS.tkDrawReferenceList.dlSpatiallyReferencedList);
 
-			foreach (ListOfSta FStc in Slist) {
-				// Red for an error comes first. Yellow means the last call was more than one hour
-				// ago, and green covers the rest.
-				if (FStc.OnError == true) {
-					Col = Err;
-				} else if (DateAndTime.DateDiff("H", FStc.LastCall, DateAndTime.Now) > 1L) {
-					Col = Pas;
-				} else if (FStc.OnError == false) {
-					Col = Fin;
-				}
+			lock (Slist) {
+				foreach (ListOfSta FStc in Slist) {
+					// Red for an error comes first. Yellow means the last call was more than one hour
+					// ago, and green covers the rest.
+					if (FStc.OnError == true) {
+						Col = Err;
+					} else if (DateAndTime.DateDiff("H", FStc.LastCall, DateAndTime.Now) > 1L) {
+						Col = Pas;
+					} else if (FStc.OnError == false) {
+						Col = Fin;
+					}
 
-				AxMap1.Projection = MapWinGIS.tkMapProjection.PROJECTION_WGS84;
-				Results = AxMap1.DegreesToProj(ConvDmm(FStc.Lon), ConvDmm(FStc.Lat), ref X, ref Y);
-				AxMap1.DrawPointEx(StaLayer, X, Y, 5, Col);
-				// The radius is in projected map units.
-				AxMap1.DrawCircleEx(StaLayer, X, Y, 45000.0, Err, false);
+					AxMap1.Projection = MapWinGIS.tkMapProjection.PROJECTION_WGS84;
+					Results = AxMap1.DegreesToProj(ConvDmm(FStc.Lon), ConvDmm(FStc.Lat), ref X, ref Y);
+					AxMap1.DrawPointEx(StaLayer, X, Y, 5, Col);
+					// The radius is in projected map units.
+					AxMap1.DrawCircleEx(StaLayer, X, Y, 45000.0, Err, false);
+				}
 			}
 		}
 		/// <summary>
@@ -327,7 +335,8 @@ namespace StaManager
 				return;
 			}
 
-			Slist.RemoveAt(Ligne);
+			lock (Slist)
+				Slist.RemoveAt(Ligne);
 			RefreshListView1();
 			PlotStation();
 			SaveBases();
@@ -349,7 +358,8 @@ namespace StaManager
 				return;
 			}
 
-			FEdStc = Slist[Ligne];
+			lock (Slist)
+				FEdStc = Slist[Ligne];
 
 			// The field order here differs from the file order: name, IP, port, user, password,
 			// lat, lon, last call, last error, description, clients, version, error flag and
@@ -387,7 +397,8 @@ namespace StaManager
 			FEdStc.MailSend = false;
 			FEdStc.IsChecking = false;
 
-			Slist[Ligne] = FEdStc;
+			lock (Slist)
+				Slist[Ligne] = FEdStc;
 
 			SaveBases();
 			RefreshListView1();
@@ -506,27 +517,29 @@ namespace StaManager
 		{
 			ListOfSta FChk;
 			int i = 0;
-			for (i = 0; i <= (checked(Slist.Count - 1)); i++) {
-				FChk = Slist[i];
+			lock (Slist) {
+				for (i = 0; i <= (checked(Slist.Count - 1)); i++) {
+					FChk = Slist[i];
 
-				// A station still marked as checking from the previous round gets no new thread
-				// and is flagged as an error.
-				if ((FChk.IsChecking == true)) {
-					FChk.OnError = true;
-					FChk.LastError = DateAndTime.Now;
-					FChk.ErrorDescrition = "No Connection - Reset Server !";
-					FChk.connectedCli = -1;
-					Slist[i] = FChk;
-				} else {
-					try {
-						ParameterizedThreadStart ThPre = new ParameterizedThreadStart(Checking);
-						Thread Th;
-						Th = new Thread(ThPre);
-						Th.Priority = ThreadPriority.Lowest;
-						Th.Start(i);
-					} catch (Exception ex) {
-						ProjectData.SetProjectError(ex);
-						ProjectData.ClearProjectError();
+					// A station still marked as checking from the previous round gets no new thread
+					// and is flagged as an error.
+					if ((FChk.IsChecking == true)) {
+						FChk.OnError = true;
+						FChk.LastError = DateAndTime.Now;
+						FChk.ErrorDescrition = "No Connection - Reset Server !";
+						FChk.connectedCli = -1;
+						Slist[i] = FChk;
+					} else {
+						try {
+							ParameterizedThreadStart ThPre = new ParameterizedThreadStart(Checking);
+							Thread Th;
+							Th = new Thread(ThPre);
+							Th.Priority = ThreadPriority.Lowest;
+							Th.Start(i);
+						} catch (Exception ex) {
+							ProjectData.SetProjectError(ex);
+							ProjectData.ClearProjectError();
+						}
 					}
 				}
 			}
@@ -552,11 +565,13 @@ namespace StaManager
 			// Host, instead of the GETID command.
 			string Syn = "GET / HTTP/1.0\r\nUser-Agent: UTLS StaManag./V-1.0\r\nHost: " + _IPadr + "\r\n\r\n";
 
-			Stc = Slist[I];
-			Stc.LastCall = DateAndTime.Now;
-			Stc.IsChecking = true;
-			// Stored back at once, so that the next round finds it still checking if it hangs.
-			Slist[I] = Stc;
+			lock (Slist) {
+				Stc = Slist[I];
+				Stc.LastCall = DateAndTime.Now;
+				Stc.IsChecking = true;
+				// Stored back at once, so that the next round finds it still checking if it hangs.
+				Slist[I] = Stc;
+			}
 
 			if (Stc.OldStation == true)
 				Data = System.Text.Encoding.ASCII.GetBytes(Syn);
@@ -627,8 +642,14 @@ namespace StaManager
 		private void FinDeThread(int Tid, ListOfSta Stc)
 		{
 			// Only sets a flag here. The list view and map are redrawn on the UI thread by the
-			// next timer tick.
-			Slist[Tid] = Stc;
+			// next timer tick. The result goes to the station that still holds this check's name
+			// and LastCall: a removal may have moved it up, and a station removed or edited
+			// meanwhile holds it no more, so its result is dropped.
+			lock (Slist) {
+				Tid = Slist.FindIndex(S => S.LastCall == Stc.LastCall && S.Nom == Stc.Nom);
+				if (Tid >= 0)
+					Slist[Tid] = Stc;
+			}
 			Listviewrefresh = true;
 		}
 

@@ -50,6 +50,35 @@ namespace StaManager.Tests
 		}
 
 		[Fact]
+		public void RemovingAndEditingStationsDuringTheirChecksKeepsEachResultOnItsOwnStation()
+		{
+			TcpListener Silent = new TcpListener(IPAddress.Loopback, 0);
+			Silent.Start();
+			string Port = ((IPEndPoint)Silent.LocalEndpoint).Port.ToString();
+			Write("ListSta.txt", "A,4830.5,0221.0,127.0.0.1," + Port + ",u,p,False\r\nB,4000.0,0100.0,127.0.0.1," + Port + ",u,p,False\r\nC,-3000.0,0100.0,127.0.0.1," + Port + ",u,p,False\r\n");
+			Start();
+			Form.Button1Click(null, EventArgs.Empty);
+			for (int i = 0; i <= 300; i++)
+				Form.Timer1Tick(null, EventArgs.Empty);
+			WaitFor(() => Stations.TrueForAll(S => S.IsChecking));
+
+			Form.ListView1.Items[0].Selected = true;
+			Form.RemoveToolStripMenuItemClick(null, EventArgs.Empty);
+			Form.ListView1.Items[0].Selected = true;
+			Answer<EditSta>(F => {
+				F.TextBoxName.Text = "B2";
+				F.ButtonOK.PerformClick();
+			});
+			Form.EditToolStripMenuItemClick(null, EventArgs.Empty);
+			WaitFor(() => !Stations[1].IsChecking);
+			Silent.Stop();
+
+			Assert.Equal(new[] { "B2", "C" }, Stations.ConvertAll(S => S.Nom));
+			Assert.False(Stations[0].OnError);
+			Assert.Equal("No data received", Stations[1].ErrorDescrition);
+		}
+
+		[Fact]
 		public void CountdownChecksOnTheTickAfterTheIntervalAndStopStopsTheTimer()
 		{
 			Write("StaManager.ini", "False,False,1,0\r\n");
