@@ -272,7 +272,6 @@ namespace StaManager
 
 		private void PlotStation()
 		{
-			bool Results;
 			double X = 0;
 			double Y = 0;
 			uint Col = 0;
@@ -298,7 +297,7 @@ namespace StaManager
 					}
 
 					AxMap1.Projection = MapWinGIS.tkMapProjection.PROJECTION_WGS84;
-					Results = AxMap1.DegreesToProj(ConvDmm(FStc.Lon), ConvDmm(FStc.Lat), ref X, ref Y);
+					AxMap1.DegreesToProj(ConvDmm(FStc.Lon), ConvDmm(FStc.Lat), ref X, ref Y);
 					AxMap1.DrawPointEx(StaLayer, X, Y, 5, Col);
 					// The radius is in projected map units.
 					AxMap1.DrawCircleEx(StaLayer, X, Y, 45000.0, Err, false);
@@ -450,8 +449,7 @@ namespace StaManager
 		{
 			GenConfig fcf = new GenConfig();
 			TileProviders Pro = AxMap1.Tiles.Providers;
-			// The array holds one slot per tile provider.
-			string[] ProEl = new string[Pro.Count - 1 + 1];
+			string[] ProEl = new string[Pro.Count];
 			int i = 0;
 
 			for (i = 0; i <= checked(Pro.Count - 1); i++) {
@@ -531,9 +529,7 @@ namespace StaManager
 						Slist[i] = FChk;
 					} else {
 						try {
-							ParameterizedThreadStart ThPre = new ParameterizedThreadStart(Checking);
-							Thread Th;
-							Th = new Thread(ThPre);
+							Thread Th = new Thread(Checking);
 							Th.Priority = ThreadPriority.Lowest;
 							Th.Start(i);
 						} catch (Exception ex) {
@@ -548,9 +544,8 @@ namespace StaManager
 		private void Checking(object Tobj)
 		{
 			NetworkStream NS;
-			int iRx = default(int);
+			int iRx = 0;
 			byte[] Aff;
-			Socket Sck = default(Socket);
 			ListOfSta Stc;
 
 			TcpClient Tcl = null;
@@ -578,15 +573,13 @@ namespace StaManager
 
 			try {
 				Tcl = new TcpClient(Stc.IpAdr, Conversions.ToInteger(Stc.Port));
-				Sck = Tcl.Client;
-				Sck.Send(Data, Data.Length, SocketFlags.None);
+				Tcl.Client.Send(Data, Data.Length, SocketFlags.None);
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception F = ex;
 				Stc.LastError = DateAndTime.Now;
 				Stc.OnError = true;
 				Stc.connectedCli = -1;
-				Stc.ErrorDescrition = "No Connection " + "\r\n" + F.Message;
+				Stc.ErrorDescrition = "No Connection " + "\r\n" + ex.Message;
 				ProjectData.ClearProjectError();
 			}
 
