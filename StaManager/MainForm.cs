@@ -311,14 +311,14 @@ namespace StaManager
 		/// </summary>
 		private double ConvDmm(string Val)
 		{
-			double ConvDmm = Math.Abs(Conversions.ToDouble(Val) / 100);
-			double Deg = Math.Truncate(ConvDmm);
-			ConvDmm = (ConvDmm - Deg) * 100;
-			ConvDmm = Deg + ConvDmm / 60;
+			double Result = Math.Abs(Conversions.ToDouble(Val) / 100);
+			double Deg = Math.Truncate(Result);
+			Result = (Result - Deg) * 100;
+			Result = Deg + Result / 60;
 			Deg = Conversions.ToDouble(Val);
 			if (Deg < 0)
-				ConvDmm = -ConvDmm;
-			return ConvDmm;
+				Result = -Result;
+			return Result;
 		}
 		private void RemoveStation()
 		{
